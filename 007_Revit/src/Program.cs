@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.IO;
+
+using System.Windows.Forms;
+
+namespace Revit強制終了
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            // Closes without killing anything unless the user answers Yes.
+            DialogResult result = MessageBox.Show("起動中のAutoCADとRevitを全て強制終了します。" + "\r\n" + "よろしいですか？", "実行確認", MessageBoxButtons.YesNo);
+            if (result == DialogResult.Yes)
+            {
+                List<Process> targetProcessList = new List<Process>();
+                var processList = Process.GetProcesses();
+                foreach (var i in processList)
+                {
+                    string path;
+
+                    try
+                    {
+                        // MainModule throws Win32Exception for processes this user cannot inspect,
+                        // such as system or elevated ones; those get an empty path and are never
+                        // matched.
+                        path = i.MainModule.FileName;
+
+                    }
+                    catch (Win32Exception)
+                    {
+                        // アクセス不可能な場合はスキップ
+                        path = "";
+                    }
+
+                    if (0 < path.Length)
+                    {
+                        // フルパスからファイル名を切り出す
+                        path = System.IO.Path.GetFileName(path);
+
+                        // 対象プロセスを検索
+                        string[] arr = new string[] { "revit.exe", "acad.exe", "roamer.exe" };
+                        // Each process is compared against all three names, but only one can
+                        // match, so a process is added at most once.
+                        foreach (string str in arr)
+                        {
+                            // 大文字／小文字の違いを吸収する
+                            if (str.ToLower().Equals(System.IO.Path.GetFileName(path).ToLower()))
+                            {
+                                targetProcessList.Add(i);
+                            }
+                            else
+                            {
+                                //何もしない
+                            }
+                        }
+
+                    }
+                }
+
+                foreach (var j in targetProcessList)
+                {
+                    try
+                    {
+                        // プロセスを終了
+                        j.Kill();
+                        j.Close();
+                        j.Dispose();
+                    }
+                    catch (Exception e)
+                    {
+                        // A failure on one process is shown and the loop carries on with the next.
+                        MessageBox.Show(e.ToString());
+                    }
+                    // Runs once per killed process, inside the loop, so the user gets one
+                    // confirmation per termination and none when nothing matched.
+                    MessageBox.Show("発見されたAutoCADとRevitを全て終了しました。");
+                }
+            }
+            else
+            {
+                MessageBox.Show("何もせずに終了します。");
+            }
+        }
+    }
+}
