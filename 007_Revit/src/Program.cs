@@ -25,12 +25,13 @@ namespace Revit強制終了
                     try
                     {
                         // MainModule throws Win32Exception for processes this user cannot inspect,
-                        // such as system or elevated ones; those get an empty path and are never
-                        // matched.
+                        // such as system or elevated ones, and InvalidOperationException for one
+                        // that exited after the list was taken; those get an empty path and are
+                        // never matched.
                         path = i.MainModule.FileName;
 
                     }
-                    catch (Win32Exception)
+                    catch (Exception e) when (e is Win32Exception || e is InvalidOperationException)
                     {
                         // アクセス不可能な場合はスキップ
                         path = "";
