@@ -31,6 +31,18 @@ namespace Security.Tests
             catch (TargetInvocationException e) { throw e.InnerException; }
         }
 
+        /// <summary>Processes window messages on this thread until condition holds; fails after timeout.</summary>
+        public static void PumpUntil(Func<bool> condition, int timeoutMs = 30000)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!condition())
+            {
+                Assert.True(watch.ElapsedMilliseconds < timeoutMs, "timed out");
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
         public static object Click(object form, string handler) => Call(form, handler, null, EventArgs.Empty);
 
         /// <summary>Runs action while every message box it opens is answered with answer; returns their texts.</summary>

@@ -189,7 +189,7 @@ namespace HashComparer
                 else
                 {
                     /// ログにかかれた内容踏まえて、処理終了状態にする
-                    this.Invoke(new MethodInvoker(() => { ExitCalcclate(); }));
+                    this.Invoke(new MethodInvoker(() => { NoHitRadioButton.Checked = true; ExitCalcclate(); }));
                 }
             }
             );
@@ -356,7 +356,8 @@ namespace HashComparer
 
         internal bool SetHashText(string HashText)
         {
-            return false;
+            HashValueTextBox.Text = HashText;
+            return HashValueTextBoxStatusCheck();
         }
 
         private void CalcPerFile()
@@ -367,7 +368,7 @@ namespace HashComparer
         {
             var s = HashComparer.Normalization(HashValueTextBox.Text);
             var t = FilePathTextBox.Text;
-            var option = HashingOption.None;
+            var option = HashingOption.AutoSelect;
             HashComparerInstance = null;
             if (StreamMethodCheckBox.Checked)
             {
@@ -381,7 +382,7 @@ namespace HashComparer
             {
                 option |= HashingOption.Managed;
             }
-            HashComparerInstance = new HashComparer(s, t, HashingOption.None);
+            HashComparerInstance = new HashComparer(s, t, option);
             Logging($"HashComparerインスタンス作成\r\nハッシュ:{s}\r\n対象ファイル:{t}");
             // The token is assigned after construction, so the comparer sees the token of the run
             // being started.

@@ -48,7 +48,8 @@ namespace HashComparer
         SHA3_256 = 1024,
         SHA3_512 = 2048,
         SHAKE128 = 4096,
-        SHAKE256 = 8192
+        SHAKE256 = 8192,
+        NoHit = 16384
     }
 
     class HashComparer
@@ -124,35 +125,35 @@ namespace HashComparer
             switch (Algorythm)
             {
                 case HashAlgorythm.MD4:
-                    return this.CalculateMD4() == this.HashHEXText;
+                    return Normalization(this.CalculateMD4()) == this.HashHEXText;
                 case HashAlgorythm.MD5:
-                    return this.CalculateMD5() == this.HashHEXText;
+                    return Normalization(this.CalculateMD5()) == this.HashHEXText;
                 case HashAlgorythm.SHA1:
-                    return this.CalculateSha1() == this.HashHEXText;
+                    return Normalization(this.CalculateSha1()) == this.HashHEXText;
                 case HashAlgorythm.SHA224:
-                    return this.CalculateSha224() == this.HashHEXText;
+                    return Normalization(this.CalculateSha224()) == this.HashHEXText;
                 case HashAlgorythm.SHA256:
-                    return this.CalculateSha256() == this.HashHEXText;
+                    return Normalization(this.CalculateSha256()) == this.HashHEXText;
                 case HashAlgorythm.SHA384:
-                    return this.CalculateSha384() == this.HashHEXText;
+                    return Normalization(this.CalculateSha384()) == this.HashHEXText;
                 case HashAlgorythm.SHA3_384:
-                    return this.CalculateSha3(384) == this.HashHEXText;
+                    return Normalization(this.CalculateSha3(384)) == this.HashHEXText;
                 case HashAlgorythm.SHA512:
-                    return this.CalculateSha512() == this.HashHEXText;
+                    return Normalization(this.CalculateSha512()) == this.HashHEXText;
                 case HashAlgorythm.SHA512t_224:
-                    return this.CalculateSha512t(224) == this.HashHEXText;
+                    return Normalization(this.CalculateSha512t(224)) == this.HashHEXText;
                 case HashAlgorythm.SHA3_224:
-                    return this.CalculateSha3(224) == this.HashHEXText;
+                    return Normalization(this.CalculateSha3(224)) == this.HashHEXText;
                 case HashAlgorythm.SHA512t_256:
-                    return this.CalculateSha512t(256) == this.HashHEXText;
+                    return Normalization(this.CalculateSha512t(256)) == this.HashHEXText;
                 case HashAlgorythm.SHA3_256:
-                    return this.CalculateSha3(256) == this.HashHEXText;
+                    return Normalization(this.CalculateSha3(256)) == this.HashHEXText;
                 case HashAlgorythm.SHA3_512:
-                    return this.CalculateSha3(512) == this.HashHEXText;
+                    return Normalization(this.CalculateSha3(512)) == this.HashHEXText;
                 case HashAlgorythm.SHAKE128:
-                    return this.CalculateShake(128, this.HashBitLenghByBits) == this.HashHEXText;
+                    return Normalization(this.CalculateShake(128, this.HashBitLenghByBits)) == this.HashHEXText;
                 case HashAlgorythm.SHAKE256:
-                    return this.CalculateShake(256, this.HashBitLenghByBits) == this.HashHEXText;
+                    return Normalization(this.CalculateShake(256, this.HashBitLenghByBits)) == this.HashHEXText;
                 default:
                     return false;
             }
@@ -771,8 +772,8 @@ namespace HashComparer
             }
         }
         /// <summary>
-        /// BitLength picks the SHAKE security level, 128 or 256. In the lines shown, OutputLength
-        /// is not read, so the output size is the digest's own default size.
+        /// BitLength picks the SHAKE security level, 128 or 256, and OutputLength the number of
+        /// bits produced, on the stream path and the whole-file path alike.
         /// </summary>
         internal string CalculateShake(int BitLength, int OutputLength)
         {
@@ -780,15 +781,13 @@ namespace HashComparer
             {
                 using (var ds = new DigestStream(new FileInfo(this.FilePath).OpenRead(), new ShakeDigest(BitLength), new ShakeDigest(BitLength)))
                 {
-                    // The size reported by the SHAKE digest itself decides how many bytes are
-                    // produced.
-                    var hash = new byte[ds.ReadDigest().GetDigestSize()];
+                    var hash = new byte[OutputLength / 8];
                     for (long i = 0; i < ds.Length; i++)
                     {
                         ds.ReadByte();
                         if (this.CT.IsCancellationRequested) { this.CT = new CancellationToken(false); return ""; }
                     }
-                    ds.ReadDigest().DoFinal(hash, 0);
+                    ((ShakeDigest)ds.ReadDigest()).DoFinal(hash, 0, hash.Length);
                     var sb = new StringBuilder();
                     foreach (var val in hash)
                     {
@@ -799,11 +798,11 @@ namespace HashComparer
             }
             else
             {
-                var shake = new NonMemoableDigest(new ShakeDigest(BitLength));
+                var shake = new ShakeDigest(BitLength);
                 var bytes = System.IO.File.ReadAllBytes(this.FilePath);
                 shake.BlockUpdate(bytes, 0, bytes.Length);
-                var hash = new byte[shake.GetDigestSize()];
-                shake.DoFinal(hash, 0);
+                var hash = new byte[OutputLength / 8];
+                shake.DoFinal(hash, 0, hash.Length);
                 var sb = new StringBuilder();
                 foreach (var val in hash)
                 {
