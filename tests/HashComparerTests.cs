@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using HashComparer;
 using Xunit;
 using Comparer = HashComparer.HashComparer;
+using HashProgram = HashComparer.Program;
 
 namespace Security.Tests
 {
@@ -94,16 +95,16 @@ namespace Security.Tests
         public void StartWithAHashFileShowsItsHash()
         {
             var hashFile = FileOf(Sha256Abc.ToLower() + "  sample.iso\n");
-            var main = new Thread(() => Ui.CallStatic(typeof(Program), "Main", new object[] { new[] { hashFile + ".missing", hashFile } }));
+            var main = new Thread(() => Ui.CallStatic(typeof(HashProgram), "Main", new object[] { new[] { hashFile + ".missing", hashFile } }));
             main.Start();
-            Ui.PumpUntil(() => Program.MainForm != null && Program.MainForm.IsHandleCreated);
+            Ui.PumpUntil(() => HashProgram.MainForm != null && HashProgram.MainForm.IsHandleCreated);
             string text = null;
             bool ready = false;
-            Program.MainForm.Invoke(new MethodInvoker(() =>
+            HashProgram.MainForm.Invoke(new MethodInvoker(() =>
             {
-                text = Ui.Get<TextBox>(Program.MainForm, "HashValueTextBox").Text;
-                ready = Ui.Get<CheckBox>(Program.MainForm, "HashValueReadyCheckBox").Checked;
-                Program.MainForm.Close();
+                text = Ui.Get<TextBox>(HashProgram.MainForm, "HashValueTextBox").Text;
+                ready = Ui.Get<CheckBox>(HashProgram.MainForm, "HashValueReadyCheckBox").Checked;
+                HashProgram.MainForm.Close();
             }));
             main.Join();
             Assert.Equal(Sha256Abc, text);
