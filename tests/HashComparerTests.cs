@@ -60,19 +60,23 @@ namespace Security.Tests
         {
             var path = Path.Combine(Ui.TempDir(), "big.bin");
             File.WriteAllBytes(path, new byte[20 << 20]);
-            using (var form = new Form1())
+            try
             {
-                form.Show();
-                var log = Ui.Get<TextBox>(form, "LogTextBox");
-                Ui.Get<CheckBox>(form, "StreamMethodCheckBox").Checked = true;
-                Ui.Get<TextBox>(form, "FilePathTextBox").Text = path;
-                Ui.Get<TextBox>(form, "HashValueTextBox").Text = Sha256Abc;
-                Assert.Equal(HashingOption.Streaming, Ui.Get<HashingOption>(form.HashComparerInstance, "Option"));
-                Ui.Click(form, "CancellButton_Click");
-                Ui.PumpUntil(() => log.Text.Contains("算出結果") && Ui.Get<Button>(form, "button1").Enabled);
-                Assert.Contains("演算停止", log.Text);
-                Assert.True(Checked(form, "NoHitRadioButton"));
+                using (var form = new Form1())
+                {
+                    form.Show();
+                    var log = Ui.Get<TextBox>(form, "LogTextBox");
+                    Ui.Get<CheckBox>(form, "StreamMethodCheckBox").Checked = true;
+                    Ui.Get<TextBox>(form, "FilePathTextBox").Text = path;
+                    Ui.Get<TextBox>(form, "HashValueTextBox").Text = Sha256Abc;
+                    Assert.Equal(HashingOption.Streaming, Ui.Get<HashingOption>(form.HashComparerInstance, "Option"));
+                    Ui.Click(form, "CancellButton_Click");
+                    Ui.PumpUntil(() => log.Text.Contains("算出結果") && Ui.Get<Button>(form, "button1").Enabled);
+                    Assert.Contains("演算停止", log.Text);
+                    Assert.True(Checked(form, "NoHitRadioButton"));
+                }
             }
+            finally { File.Delete(path); }
         }
 
         [Fact]
