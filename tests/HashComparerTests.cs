@@ -23,6 +23,9 @@ namespace Security.Tests
             return path;
         }
 
+        static void Drop(Form form, string handler, params string[] files) =>
+            Ui.Call(form, handler, form, new DragEventArgs(new DataObject(DataFormats.FileDrop, files), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+
         static bool Checked(Form form, string name) => Ui.Get<RadioButton>(form, name).Checked;
 
         [Fact]
@@ -33,8 +36,10 @@ namespace Security.Tests
                 form.Show();
                 var log = Ui.Get<TextBox>(form, "LogTextBox");
                 var button = Ui.Get<Button>(form, "button1");
-                Ui.Get<TextBox>(form, "FilePathTextBox").Text = FileOf("abc");
-                Ui.Get<TextBox>(form, "HashValueTextBox").Text = Sha256Abc.ToLower();
+                var hashFile = Path.Combine(Ui.TempDir(), "expected.txt");
+                File.WriteAllText(hashFile, Sha256Abc.ToLower());
+                Drop(form, "HashValueTextBox_DragDrop", hashFile);
+                Drop(form, "FilePathTextBox_DragDrop", Path.GetDirectoryName(hashFile), FileOf("abc"));
                 Ui.PumpUntil(() => log.Text.Contains("SHA256に該当しました。") && button.Enabled);
                 Assert.True(Checked(form, "SHA2_256RadioButton"));
                 Assert.Contains("SHA3_256:3A985DA74FE225B2045C172D6BD390BD855F086E3E9D525B46BFE24511431532", log.Text);
@@ -132,7 +137,7 @@ namespace Security.Tests
                 Ui.Get<ComboBox>(calc, "SHAKE128ComboBox").SelectedItem = "512";
                 var texts = Ui.Answering(DialogResult.OK, () =>
                 {
-                    Ui.Call(calc, "HashCalc_DragDrop", calc, new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { file, file + ".missing" }), 0, 0, 0, DragDropEffects.Copy, DragDropEffects.Copy));
+                    Drop(calc, "HashCalc_DragDrop", file, file + ".missing");
                     Ui.PumpUntil(() => calc.DataTable.Rows.Count == 4);
                 });
                 var hashes = calc.DataTable.Rows.Cast<DataRow>().ToDictionary(r => (string)r[2], r => Comparer.Normalization((string)r[3]));
