@@ -22,33 +22,22 @@ namespace Microsoft.JScript
 		}
 	}
 
-	/// <summary>A local variable of a script function: its name, type and slot.</summary>
+	/// <summary>A local variable of a script function, as the compiler declares it.</summary>
 	public class JSLocalField
 	{
-		internal readonly string Name;
-		internal readonly Type FieldType;
-		internal readonly int Slot;
-
 		public JSLocalField(string name, RuntimeTypeHandle handle, int slotNumber)
 		{
-			Name = name;
-			FieldType = Type.GetTypeFromHandle(handle);
-			Slot = slotNumber;
 		}
 	}
 
 	/// <summary>A script function, bound to the compiled static method that carries its body.</summary>
 	public class ScriptFunction
 	{
-		internal readonly string Name;
 		internal readonly MethodInfo Method;
-		internal readonly string Source;
 
-		internal ScriptFunction(string name, MethodInfo method, string source)
+		internal ScriptFunction(MethodInfo method)
 		{
-			Name = name;
 			Method = method;
-			Source = source;
 		}
 	}
 
@@ -62,7 +51,7 @@ namespace Microsoft.JScript
 			{
 				throw new MissingMethodException(Type.GetTypeFromHandle(handle).FullName, methodName);
 			}
-			return new ScriptFunction(name, method, text);
+			return new ScriptFunction(method);
 		}
 	}
 }

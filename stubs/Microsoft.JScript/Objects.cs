@@ -19,7 +19,7 @@ namespace Microsoft.JScript
 		public RegExpObject CreateInstance(params object[] args)
 		{
 			var flags = args.Length > 1 ? Convert.ToString(args[1], true) : "";
-			return new RegExpObject(Convert.ToString(args[0], true), flags.Contains("g"), flags.Contains("i"), flags.Contains("m"));
+			return new RegExpObject(Convert.ToString(args[0], true), flags.Contains("g"), flags.Contains("m"));
 		}
 	}
 
@@ -29,12 +29,9 @@ namespace Microsoft.JScript
 		internal readonly Regex Regex;
 		internal readonly bool Global;
 
-		internal RegExpObject(string source, bool global, bool ignoreCase, bool multiline)
+		internal RegExpObject(string source, bool global, bool multiline)
 		{
-			var options = RegexOptions.ECMAScript;
-			if (ignoreCase) options |= RegexOptions.IgnoreCase;
-			if (multiline) options |= RegexOptions.Multiline;
-			Regex = new Regex(source, options);
+			Regex = new Regex(source, multiline ? RegexOptions.ECMAScript | RegexOptions.Multiline : RegexOptions.ECMAScript);
 			Global = global;
 		}
 	}
@@ -103,26 +100,13 @@ namespace Microsoft.JScript
 
 		public object Call(object[] arguments, bool construct, bool brackets, VsaEngine engine)
 		{
-			if (name != "replace" || !(obj is string))
+			if (name != "replace" || !(obj is string text) || !(arguments[0] is RegExpObject regExp))
 			{
 				throw new MissingMethodException("String", name);
 			}
-			return Replace((string)obj, arguments[0], Convert.ToString(arguments[1], true));
-		}
-
-		/// <summary>
-		/// String.prototype.replace: with a RegExp, every match when g is set, else the first; with a
-		/// string, its first occurrence.
-		/// </summary>
-		static string Replace(string text, object pattern, string replacement)
-		{
-			if (pattern is RegExpObject regExp)
-			{
-				return regExp.Global ? regExp.Regex.Replace(text, replacement) : regExp.Regex.Replace(text, replacement, 1);
-			}
-			var search = Convert.ToString(pattern, true);
-			var at = text.IndexOf(search, StringComparison.Ordinal);
-			return at < 0 ? text : text.Substring(0, at) + replacement + text.Substring(at + search.Length);
+			// String.prototype.replace with a RegExp: every match when g is set, else the first.
+			var replacement = Convert.ToString(arguments[1], true);
+			return regExp.Global ? regExp.Regex.Replace(text, replacement) : regExp.Regex.Replace(text, replacement, 1);
 		}
 	}
 }

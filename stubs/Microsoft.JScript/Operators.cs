@@ -14,7 +14,6 @@ namespace Microsoft.JScript
 			{
 				case null: return "undefined";
 				case string text: return text;
-				case bool flag: return flag ? "true" : "false";
 				case double number: return number.ToString("R", CultureInfo.InvariantCulture);
 				default: return System.Convert.ToString(value, CultureInfo.InvariantCulture);
 			}
@@ -29,7 +28,6 @@ namespace Microsoft.JScript
 					text = text.Trim();
 					if (text == "") return 0;
 					return double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out var number) ? number : double.NaN;
-				case bool flag: return flag ? 1 : 0;
 				default: return System.Convert.ToDouble(value, CultureInfo.InvariantCulture);
 			}
 		}
@@ -64,13 +62,9 @@ namespace Microsoft.JScript
 		{
 		}
 
-		/// <summary>Negative when v1 &lt; v2, zero when equal, positive when greater, NaN when either is not a number. Two strings compare by character.</summary>
+		/// <summary>Negative when v1 &lt; v2, zero when equal, positive when greater, NaN when either is not a number.</summary>
 		public double EvaluateRelational(object v1, object v2)
 		{
-			if (v1 is string s1 && v2 is string s2)
-			{
-				return string.CompareOrdinal(s1, s2);
-			}
 			var n1 = Convert.ToNumber(v1);
 			var n2 = Convert.ToNumber(v2);
 			return n1 < n2 ? -1 : n1 > n2 ? 1 : n1 == n2 ? 0 : double.NaN;
