@@ -37,6 +37,7 @@ namespace Security.Tests
         public void ListsEachEntryWithItsSizeAndCountsLinkedFilesOnceWhenTicked()
         {
             var dir = MakeFolder();
+            new Mono.Unix.UnixSymbolicLinkInfo(Path.Combine(dir, "dangling")).CreateSymbolicLinkTo("/no/such/target");
             using (var form = new MainForm())
             {
                 form.Show();
@@ -45,7 +46,9 @@ namespace Security.Tests
                 Assert.Equal("3000", rows["sub"][1]);
                 // Mono gives a symbolic link's own length, the length of the path it holds.
                 Assert.Equal((Path.Combine(dir, "sub", "b.bin").Length).ToString(), rows["links"][1]);
-                Assert.Equal(3, Ui.Get<ProgressBar>(form, "ProgressBar").Value);
+                // A link that leads nowhere cannot be checked; it is listed with 0 and the run goes on.
+                Assert.Equal("0", rows["dangling"][1]);
+                Assert.Equal(4, Ui.Get<ProgressBar>(form, "ProgressBar").Value);
 
                 Assert.Equal("0", Run(form, dir, false).Rows.Cast<DataRow>().Single(r => (string)r[0] == "links")[1]);
 

@@ -41,7 +41,13 @@ namespace dirsize_gui{
             try{
                 foreach(var Entry in Entries){
                     // The size is computed off the UI thread, so the cancel button can be clicked.
-                    SizeData Size = await Task.Run(() => new DirectorySize(Entry.FullName).GetSingleDirectorySizeASync(CountHardLinkAtOnce, Token));
+                    SizeData Size;
+                    try{
+                        Size = await Task.Run(() => new DirectorySize(Entry.FullName).GetSingleDirectorySizeASync(CountHardLinkAtOnce, Token));
+                    }catch(Exception ex) when(!(ex is OperationCanceledException)){
+                        // As DirectorySize does for a child, an entry whose walk throws is listed with size 0.
+                        Size = new SizeData(0);
+                    }
                     // A cancelled entry gives a partial size, which is not listed.
                     Token.ThrowIfCancellationRequested();
                     DataTable.Rows.Add(Entry.Name, Size.ByteString, Size.KiBString, Size.MiBString, Size.GiBString, Size.TiBString);
