@@ -59,6 +59,16 @@ namespace Security.Tests
         }
 
         [Fact]
+        public void TheRootInstanceCountsTheFilesWalkedBelowIt()
+        {
+            var size = new DirectorySize(MakeFolder());
+            var seen = 0;
+            size.PropertyChanged += (sender, e) => seen = size.TotalCompletedItems;
+            Assert.Equal(1536 + 3000, size.GetSingleDirectorySize(false).Byte);
+            Assert.Equal(4, seen);
+        }
+
+        [Fact]
         public void CancelStopsTheRun()
         {
             var dir = Ui.TempDir();

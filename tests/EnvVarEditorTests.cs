@@ -42,6 +42,7 @@ namespace Security.Tests
                 value.Lines = new[] { @"C:\a", @"C:\c", "" };
                 var apply = Ui.Get<ToolStripMenuItem>(form, "内容の変更を適用ToolStripMenuItem");
                 Ui.Answering(DialogResult.Cancel, apply.PerformClick);
+                Ui.Answering(DialogResult.Cancel, () => Ui.Click(form, "環境変数操作ボタン_Click"));
                 Assert.Equal(@"C:\a;C:\b", Environment.GetEnvironmentVariable("path"));
                 var texts = Ui.Answering(DialogResult.OK, apply.PerformClick);
                 Assert.Equal(@"C:\a;C:\c", Environment.GetEnvironmentVariable("path"));
@@ -89,6 +90,8 @@ namespace Security.Tests
             using (var form = new RenameEnvVar())
             {
                 Select(Ui.Get<ListBox>(form, "環境変数項目_r"), Name);
+                Assert.Throws<ArgumentException>(() => Ui.Answering(DialogResult.OK, () => Ui.Click(form, "button1_Click")));
+                Assert.Equal("value1", Environment.GetEnvironmentVariable(Name));
                 Ui.Get<TextBox>(form, "NewVarName").Text = Name + "_NEW";
                 Ui.Answering(DialogResult.OK, () => Ui.Click(form, "button1_Click"));
                 Assert.Null(Environment.GetEnvironmentVariable(Name));

@@ -75,6 +75,10 @@ namespace Security.Tests
                     Ui.Get<TextBox>(form, "FilePathTextBox").Text = path;
                     Ui.Get<TextBox>(form, "HashValueTextBox").Text = Sha256Abc;
                     Assert.Equal(HashingOption.Streaming, Ui.Get<HashingOption>(form.HashComparerInstance, "Option"));
+                    // An edit during the run starts no second run.
+                    var running = form.HashComparerInstance;
+                    Ui.Get<TextBox>(form, "HashValueTextBox").Text = Sha256Abc.ToLower();
+                    Assert.Same(running, form.HashComparerInstance);
                     Ui.Click(form, "CancellButton_Click");
                     Ui.PumpUntil(() => log.Text.Contains("算出結果") && Ui.Get<Button>(form, "button1").Enabled);
                     Assert.Contains("演算停止", log.Text);
@@ -152,6 +156,44 @@ namespace Security.Tests
         }
 
         [Fact]
+        public void HashCalcHashesOffTheWindowThreadAndShowsAFailure()
+        {
+            var big = Path.Combine(Ui.TempDir(), "big.bin");
+            File.WriteAllBytes(big, new byte[6 << 20]);
+            try
+            {
+                using (var calc = new HashCalc())
+                {
+                    calc.Show();
+                    Ui.PumpUntil(() => Ui.Get<ComboBox>(calc, "SHA512tComboBox").SelectedIndex == 0);
+                    Ui.Get<CheckBox>(calc, "StreamModeCheckBox").Checked = true;
+                    // The streamed hash takes seconds; meanwhile the window keeps handling its messages.
+                    var watch = System.Diagnostics.Stopwatch.StartNew();
+                    long last = 0, longest = 0;
+                    Drop(calc, "HashCalc_DragDrop", big);
+                    Ui.PumpUntil(() =>
+                    {
+                        longest = Math.Max(longest, watch.ElapsedMilliseconds - last);
+                        last = watch.ElapsedMilliseconds;
+                        return calc.DataTable.Rows.Count == 1;
+                    });
+                    Assert.True(longest < 1000, longest + " ms");
+
+                    Ui.Get<CheckBox>(calc, "SHA512tCheckBox").Checked = true;
+                    Ui.Get<ComboBox>(calc, "SHA512tComboBox").SelectedIndex = -1;
+                    var texts = Ui.Answering(DialogResult.OK, () =>
+                    {
+                        Drop(calc, "HashCalc_DragDrop", big);
+                        watch.Restart();
+                        Ui.PumpUntil(() => watch.ElapsedMilliseconds > 1500);
+                    });
+                    Assert.Equal(new[] { new ArgumentOutOfRangeException().Message }, texts);
+                }
+            }
+            finally { File.Delete(big); }
+        }
+
+        [Fact]
         public void HashCalcSavesTheGridAsCsvAndTestButtonAddsSampleRows()
         {
             using (var calc = new HashCalc())
@@ -223,6 +265,9 @@ namespace Security.Tests
                 }
             }
             Assert.Equal(33 * 3, Comparer.GetHash(HashAlgorythm.SHAKE128, file, HashingOption.Streaming, 264).Length);
+            // A network share path is streamed, and only the stream path stops on a cancelled token.
+            var share = "\\\\" + file.TrimStart('/').Replace('/', '\\');
+            Assert.Equal("", new Comparer("", share, HashingOption.Streaming, new CancellationToken(true)).GetHash(HashAlgorythm.SHA256));
         }
     }
 }

@@ -21,7 +21,7 @@ namespace Security.Tests
         static void Choose(int choice, string progId, string command)
         {
             using (var key = Registry.CurrentUser.CreateSubKey(UserChoices[choice])) key.SetValue("ProgId", progId);
-            using (var key = Registry.ClassesRoot.CreateSubKey(progId + @"\shell\open\command")) key.SetValue("", command);
+            using (var key = Registry.ClassesRoot.CreateSubKey(progId + @"\shell\open\command")) if (command != null) key.SetValue("", command);
         }
 
         static void Unchoose(int choice, string progId)
@@ -39,6 +39,9 @@ namespace Security.Tests
                 Choose(1, "SecurityTestEdge", "\"C:\\Program Files (x86)\\Microsoft\\Edge\\Application\\msedge.exe\" --single-argument %1");
                 Choose(2, "SecurityTestEdge2", "\"D:\\msedge.exe\" %1");
                 Assert.Equal(@"C:\Program Files (x86)\Microsoft\Edge\Application\msedge.exe", Method.GetMSEdgePath());
+                // A choice whose command key has no default value is passed over.
+                Choose(0, "SecurityTestNoCommand", null);
+                Assert.Equal(@"C:\Program Files (x86)\Microsoft\Edge\Application\msedge.exe", Method.GetMSEdgePath());
                 Unchoose(1, "SecurityTestEdge");
                 Assert.Equal(@"D:\msedge.exe", Method.GetMSEdgePath());
                 Unchoose(2, "SecurityTestEdge2");
@@ -47,6 +50,7 @@ namespace Security.Tests
             finally
             {
                 Unchoose(0, "SecurityTestOther");
+                Unchoose(0, "SecurityTestNoCommand");
                 Unchoose(1, "SecurityTestEdge");
                 Unchoose(2, "SecurityTestEdge2");
             }

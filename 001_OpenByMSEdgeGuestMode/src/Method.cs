@@ -30,11 +30,11 @@ namespace OpenByMSEdgeGuestMode {
 			foreach (string RegPath in new string[] { @"Software\Microsoft\Windows\Shell\Associations\UrlAssociations\https\UserChoice", @"Software\Microsoft\Windows\Shell\Associations\UrlAssociations\http\UserChoice", @"Software\Microsoft\Windows\CurrentVersion\Explorer\FileExts\.html\UserChoice", @"Software\Microsoft\Windows\CurrentVersion\Explorer\FileExts\.htm\UserChoice" }) {
 				string AppId = GetRegistry(RegstryRoot.HKEY_CURRENT_USER, RegPath, "ProgId");
 				// An empty value name reads the key's default value, which holds the open command
-				// line.
+				// line; a command key with no default value gives null, and that choice is passed over.
 				string AppPath = GetRegistry(RegstryRoot.HKEY_CLASSES_ROOT, AppId + @"\shell\open\command", "");
 
 				//msedge.exeが含まれていたら
-				if (AppPath.Contains("msedge.exe")) return ApplicationPathRegex.Match(AppPath).ToString();
+				if (AppPath != null && AppPath.Contains("msedge.exe")) return ApplicationPathRegex.Match(AppPath).ToString();
 			}
 
 			// Returned when none of the four choices points at msedge.exe.

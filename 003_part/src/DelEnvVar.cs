@@ -53,6 +53,8 @@ namespace 環境変数表示_操作
             {
                 // Removal is asked of SetVarValue by passing an empty string as the value.
                 EnvironmentVariableManage.SetVarValue(this.環境変数位置_d.SelectedItem.ToString(), this.環境変数項目_d.SelectedItem.ToString(),string.Empty);
+                // The deleted name leaves the list.
+                this.環境変数項目取得_d();
             }
             else
             {

@@ -40,13 +40,18 @@ namespace 環境変数表示_操作 {
             string RenameValueString = Environment.GetEnvironmentVariable(OldVarName, EnvironmentVariableManage.EnvironmentVariableTargetByString(環境変数位置_r.SelectedItem.ToString()));
             if (MessageBox.Show("環境変数" + "\r\n" + OldVarName + "\r\n" + "の名前を、" + "\r\n" + NewVarName.Text + "\r\n" + "に変えます。よろしいですか？", "名前変更の確認", MessageBoxButtons.OKCancel) == DialogResult.OK) {
                 // Setting a variable to an empty string removes it. The old name goes first and
-                // the new name is written after, both in the same scope.
+                // the new name is written after, both in the same scope; if either write throws,
+                // such as for an empty or invalid new name, the old variable is written back first.
                 try {
                     //古いデータを削除
                     Environment.SetEnvironmentVariable(OldVarName, string.Empty, EnvironmentVariableManage.EnvironmentVariableTargetByString(環境変数位置_r.SelectedItem.ToString()));
                     //名前だけ変えたデータを上書き
                     Environment.SetEnvironmentVariable(NewVarName.Text, RenameValueString, EnvironmentVariableManage.EnvironmentVariableTargetByString(環境変数位置_r.SelectedItem.ToString()));
-                } catch { throw; }
+                } catch {
+                    //古いデータを戻す
+                    Environment.SetEnvironmentVariable(OldVarName, RenameValueString, EnvironmentVariableManage.EnvironmentVariableTargetByString(環境変数位置_r.SelectedItem.ToString()));
+                    throw;
+                }
                 MessageBox.Show("操作が完了しました。");
             } else {
                 MessageBox.Show("名前の変更を中止します。");
@@ -134,9 +139,9 @@ namespace 環境変数表示_操作 {
                 foreach (var v in Lines) {
                     WithBreakLines.Add(v+";");
                 }
-                // Replace strips every ';' in the last entry, so the joined text has no trailing
-                // separator. For example, ["a","b"] becomes "a;b".
-                string replaceText = WithBreakLines.Last().Replace(";","");
+                // TrimEnd strips the ';' at the end of the last entry, so the joined text has no
+                // trailing separator. For example, ["a","b"] becomes "a;b" and ["a","b;c"] "a;b;c".
+                string replaceText = WithBreakLines.Last().TrimEnd(';');
                 WithBreakLines[WithBreakLines.Count-1] = replaceText;
                 foreach (var v in WithBreakLines) {
                     returnString += v;

@@ -152,7 +152,7 @@ namespace 環境変数表示_操作
             this.切り取りPToolStripMenuItem.Name = "切り取りPToolStripMenuItem";
             this.切り取りPToolStripMenuItem.ShortcutKeys = ((System.Windows.Forms.Keys)((System.Windows.Forms.Keys.Control | System.Windows.Forms.Keys.X)));
             this.切り取りPToolStripMenuItem.Size = new System.Drawing.Size(189, 22);
-            this.切り取りPToolStripMenuItem.Text = "切り取り(&P)";
+            this.切り取りPToolStripMenuItem.Text = "切り取り(&T)";
             this.切り取りPToolStripMenuItem.Click += new System.EventHandler(this.切り取りPToolStripMenuItem_Click);
             // 
             // コピーCToolStripMenuItem1

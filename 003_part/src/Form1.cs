@@ -35,14 +35,19 @@ namespace 環境変数表示_操作
 
         private void 環境変数操作ボタン_Click(object sender, EventArgs e)
         {
-            MessageBox.Show
+            // As with the apply menu, the write goes ahead only on OK.
+            if (MessageBox.Show
                 (
                 環境変数位置.SelectedItem.ToString()
                 + "\r\nの、環境変数\r\n"
                 + this.環境変数項目.SelectedItem.ToString()
                 + "\r\nの内容を、\r\n"
                 , "編集確認"
-                );
+                , MessageBoxButtons.OKCancel
+                ) != DialogResult.OK)
+            {
+                return;
+            }
                 EnvironmentVariableManage.SetVarValue(
                 this.環境変数位置.SelectedItem.ToString()
                 , this.環境変数項目.SelectedItem.ToString()

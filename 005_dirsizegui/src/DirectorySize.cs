@@ -45,9 +45,9 @@ namespace dirsize_gui{
         }
 
         internal SizeData GetSingleDirectorySize(bool CountHardLinkAtOnce, CancellationToken CancellationToken){
-            Task<SizeData> LaxyTask = GetSingleDirectorySizeASync(CountHardLinkAtOnce);
-            // Cancelling the token stops only the wait and throws OperationCanceledException here;
-            // the walk itself keeps running on its own token.
+            Task<SizeData> LaxyTask = GetSingleDirectorySizeASync(CountHardLinkAtOnce, CancellationToken);
+            // Cancelling the token stops the walk too, and the wait throws OperationCanceledException
+            // here.
             LaxyTask.Wait(CancellationToken);
             return LaxyTask.Result;
         }
@@ -83,10 +83,13 @@ namespace dirsize_gui{
                         }catch{
                             SubPathDSize = new SizeData(0);
                         }
+                        // The child's counted files show on this instance too, so a view bound to
+                        // the root follows the whole walk.
+                        TotalCompletedItems += SubPathDStruct.TotalCompletedItems;
 
-                        // A child denied access returns -1, which lowers the parent's total by one
-                        // byte.
-                        Bytes += SubPathDSize.Byte;
+                        // A child denied access returns -1, which adds nothing to the parent's
+                        // total.
+                        Bytes += Math.Max(SubPathDSize.Byte, 0);
                     }
                     Size = new SizeData(Bytes);
                 }else{

@@ -232,11 +232,11 @@ namespace HashComparer
 
         /// <summary>
         /// This handler is also wired to FilePathTextBox.TextChanged. Editing either box starts a
-        /// calculation as soon as both pass TryCheck.
+        /// calculation as soon as both pass TryCheck, unless a run still holds its comparer.
         /// </summary>
         private void HashValueTextBox_TextChanged(object sender, EventArgs e)
         {
-            if (TryCheck())
+            if (TryCheck() && HashComparerInstance == null)
             {
                 StartCalculate();
             }
@@ -332,6 +332,7 @@ namespace HashComparer
                 MakeHashComparerInstance();
                 CalcHashModeButton.Enabled = false;
                 button1.Enabled = false;
+                progressBar1.Value = 0;
                 progressBar1.Visible = true;
                 CancellButton.Enabled = true;
                 DoCheckAsync();

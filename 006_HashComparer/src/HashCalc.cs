@@ -108,8 +108,10 @@ namespace HashComparer
             // An empty drop starts no task.
             if (files.Length == 0) return;
 
-            // Hashing is started off the UI thread so the drop handler returns at once.
-            Task.Run(() => StartHashCalculate(files));
+            // Hashing is started off the UI thread so the drop handler returns at once. A failure,
+            // such as an unreadable file or no SHA512t length, is shown on the UI thread.
+            Task.Run(() => StartHashCalculate(files)).ContinueWith(t => Invoke(new MethodInvoker(() =>
+                MessageBox.Show(t.Exception.GetBaseException().Message))), TaskContinuationOptions.OnlyOnFaulted);
         }
 
         private void StartHashCalculate(string[] files)
@@ -137,25 +139,25 @@ namespace HashComparer
 
                 Parallel.ForEach(GetTargetHashed(), algorythm =>
                 {
-                    // Each hash and its row append run on the UI thread through Invoke, so the
-                    // bound DataTable and the controls are only touched there; Parallel.ForEach
-                    // only dispatches the work, and the rows appear in completion order rather
+                    // Each hash is computed on this worker thread, and only the combo reads and the
+                    // row append run on the UI thread through Invoke, so the bound DataTable and the
+                    // controls are only touched there; the rows appear in completion order rather
                     // than in checkbox order.
+                    string Hash;
+                    // SHAKE output length comes from its combo; the combos get an index in
+                    // Shown, so int.Parse has a value. Every other algorithm is passed a
+                    // length of 0.
+                    if (algorythm == HashAlgorythm.SHAKE128)
+                        Hash = HashComparer.GetHash(algorythm, file, Option,
+                            (int)Invoke(new Func<int>(() => int.Parse((string)SHAKE128ComboBox.SelectedItem))));
+                    else if (algorythm == HashAlgorythm.SHAKE256)
+                        Hash = HashComparer.GetHash(algorythm, file, Option,
+                            (int)Invoke(new Func<int>(() => int.Parse((string)SHAKE256ComboBox.SelectedItem))));
+                    else
+                        Hash = HashComparer.GetHash(algorythm, file, Option, 0);
+
                     Invoke(new MethodInvoker(() =>
                     {
-                        string Hash;
-                        // SHAKE output length comes from its combo; the combos get an index in
-                        // Shown, so int.Parse has a value. Every other algorithm is passed a
-                        // length of 0.
-                        if (algorythm == HashAlgorythm.SHAKE128)
-                            Hash = HashComparer.GetHash(algorythm, file, Option,
-                                int.Parse((string)SHAKE128ComboBox.SelectedItem));
-                        else if (algorythm == HashAlgorythm.SHAKE256)
-                            Hash = HashComparer.GetHash(algorythm, file, Option,
-                                int.Parse((string)SHAKE256ComboBox.SelectedItem));
-                        else
-                            Hash = HashComparer.GetHash(algorythm, file, Option, 0);
-
                         DataTable.Rows.Add(FileName, file, Enum.GetName(typeof(HashAlgorythm), algorythm), Hash);
                         toolStripStatusLabel1.Text = file +
                                                      @"の" + Enum.GetName(

@@ -307,14 +307,14 @@ namespace HashComparer
         }
 
         /// <summary>
-        /// Paths starting with two backslashes, which are network share paths, are never streamed,
-        /// even when the Streaming flag is set. Otherwise the flag forces streaming, and files
-        /// larger than 1024^3 = 1,073,741,824 bytes stream automatically.
+        /// Paths starting with two backslashes, which are network share paths, are always streamed,
+        /// so a large file there is never read whole. Otherwise the Streaming flag forces streaming,
+        /// and files larger than 1024^3 = 1,073,741,824 bytes stream automatically.
         /// </summary>
         private bool ShouldDoByStreamMode(string FilePath)
         {
             if (FilePath.StartsWith("\\\\")) {
-                return false;
+                return true;
             }
             else if (this.Option.HasFlag(HashingOption.Streaming)) { return true; }
             else if (new FileInfo(FilePath).Length > Math.Pow(1024, 3)) { return true; }
@@ -376,9 +376,9 @@ namespace HashComparer
                     byte[] bytearraytohash;
                     if (this.ShouldDoByStreamMode(this.FilePath))
                     {
-                        // ComputeHash reads the stream to its end in chunks. This path does not
-                        // check the cancellation token.
-                        bytearraytohash = md5.ComputeHash(new FileInfo(this.FilePath).OpenRead());
+                        // ComputeHash reads the stream to its end in chunks, and the stream is
+                        // closed after it. This path does not check the cancellation token.
+                        using (var fs = new FileInfo(this.FilePath).OpenRead()) bytearraytohash = md5.ComputeHash(fs);
                         return ByteArrayToHexCode(bytearraytohash);
                     }
                     else
@@ -426,7 +426,7 @@ namespace HashComparer
                     byte[] bytearraytohash;
                     if (this.ShouldDoByStreamMode(this.FilePath))
                     {
-                        bytearraytohash = sha1.ComputeHash(new FileInfo(this.FilePath).OpenRead());
+                        using (var fs = new FileInfo(this.FilePath).OpenRead()) bytearraytohash = sha1.ComputeHash(fs);
                         return ByteArrayToHexCode(bytearraytohash);
                     }
                     else
@@ -443,7 +443,7 @@ namespace HashComparer
                     byte[] bytearraytohash;
                     if (this.ShouldDoByStreamMode(this.FilePath))
                     {
-                        bytearraytohash = sha1.ComputeHash(new FileInfo(this.FilePath).OpenRead());
+                        using (var fs = new FileInfo(this.FilePath).OpenRead()) bytearraytohash = sha1.ComputeHash(fs);
                         return ByteArrayToHexCode(bytearraytohash);
                     }
                     else
@@ -516,7 +516,7 @@ namespace HashComparer
                     byte[] bytearraytohash;
                     if (this.ShouldDoByStreamMode(this.FilePath))
                     {
-                        bytearraytohash = sha256.ComputeHash(new FileInfo(this.FilePath).OpenRead());
+                        using (var fs = new FileInfo(this.FilePath).OpenRead()) bytearraytohash = sha256.ComputeHash(fs);
                         return ByteArrayToHexCode(bytearraytohash);
                     }
                     else
@@ -533,7 +533,7 @@ namespace HashComparer
                     byte[] bytearraytohash;
                     if (this.ShouldDoByStreamMode(this.FilePath))
                     {
-                        bytearraytohash = sha256.ComputeHash(new FileInfo(this.FilePath).OpenRead());
+                        using (var fs = new FileInfo(this.FilePath).OpenRead()) bytearraytohash = sha256.ComputeHash(fs);
                         return ByteArrayToHexCode(bytearraytohash);
                     }
                     else
@@ -579,7 +579,7 @@ namespace HashComparer
                     byte[] bytearraytohash;
                     if (this.ShouldDoByStreamMode(this.FilePath))
                     {
-                        bytearraytohash = sha384.ComputeHash(new FileInfo(this.FilePath).OpenRead());
+                        using (var fs = new FileInfo(this.FilePath).OpenRead()) bytearraytohash = sha384.ComputeHash(fs);
                         return ByteArrayToHexCode(bytearraytohash);
                     }
                     else
@@ -596,7 +596,7 @@ namespace HashComparer
                     byte[] bytearraytohash;
                     if (this.ShouldDoByStreamMode(this.FilePath))
                     {
-                        bytearraytohash = sha.ComputeHash(new FileInfo(this.FilePath).OpenRead());
+                        using (var fs = new FileInfo(this.FilePath).OpenRead()) bytearraytohash = sha.ComputeHash(fs);
                         return ByteArrayToHexCode(bytearraytohash);
                     }
                     else
@@ -639,7 +639,7 @@ namespace HashComparer
                     byte[] bytearraytohash;
                     if (this.ShouldDoByStreamMode(this.FilePath))
                     {
-                        bytearraytohash = sha512.ComputeHash(new FileInfo(this.FilePath).OpenRead());
+                        using (var fs = new FileInfo(this.FilePath).OpenRead()) bytearraytohash = sha512.ComputeHash(fs);
                         return ByteArrayToHexCode(bytearraytohash);
                     }
                     else
@@ -656,7 +656,7 @@ namespace HashComparer
                     byte[] bytearraytohash;
                     if (this.ShouldDoByStreamMode(this.FilePath))
                     {
-                        bytearraytohash = sha512.ComputeHash(new FileInfo(this.FilePath).OpenRead());
+                        using (var fs = new FileInfo(this.FilePath).OpenRead()) bytearraytohash = sha512.ComputeHash(fs);
                         return ByteArrayToHexCode(bytearraytohash);
                     }
                     else

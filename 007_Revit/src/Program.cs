@@ -73,11 +73,13 @@ namespace Revit強制終了
                     }
                     catch (Exception e)
                     {
-                        // A failure on one process is shown and the loop carries on with the next.
+                        // A failure on one process is shown and the loop carries on with the next,
+                        // without the confirmation below.
                         MessageBox.Show(e.ToString());
+                        continue;
                     }
                     // Runs once per killed process, inside the loop, so the user gets one
-                    // confirmation per termination and none when nothing matched.
+                    // confirmation per termination and none when nothing matched or failed.
                     MessageBox.Show("発見されたAutoCADとRevitを全て終了しました。");
                 }
             }
