@@ -1,5 +1,5 @@
 // Stand-in for Microsoft.JScript's engine and scopes (VsaEngine, GlobalScope, IActivationObject,
-// Import), written for 004_part: Mono ships no Microsoft.JScript.
+// Import), written for 004_ReplaceTextScript: Mono ships no Microsoft.JScript.
 using System.Collections.Generic;
 using System.Reflection;
 

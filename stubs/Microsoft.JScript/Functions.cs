@@ -1,6 +1,6 @@
 // Stand-in for Microsoft.JScript's function declarations and the attribute the compiler puts on a
 // script's functions (JSFunctionAttribute, JSLocalField, FunctionDeclaration, ScriptFunction),
-// written for 004_part: Mono ships no Microsoft.JScript.
+// written for 004_ReplaceTextScript: Mono ships no Microsoft.JScript.
 using System;
 using System.Reflection;
 using Microsoft.JScript.Vsa;

@@ -1,5 +1,5 @@
 // Stand-in for Microsoft.JScript's built-in objects (GlobalObject with RegExp and String, RegExpObject,
-// ArrayObject, ArrayWrapper, Globals) and late-bound calls (LateBinding), written for 004_part:
+// ArrayObject, ArrayWrapper, Globals) and late-bound calls (LateBinding), written for 004_ReplaceTextScript:
 // Mono ships no Microsoft.JScript.
 using System;
 using System.Text.RegularExpressions;

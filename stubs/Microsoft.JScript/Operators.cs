@@ -1,5 +1,5 @@
 // Stand-in for Microsoft.JScript's conversions and operators (Convert, Relational, Equality, Plus),
-// written for 004_part: Mono ships no Microsoft.JScript.
+// written for 004_ReplaceTextScript: Mono ships no Microsoft.JScript.
 using System;
 using System.Globalization;
 using Microsoft.JScript.Vsa;
