@@ -7,16 +7,16 @@ public class Program
 	{
 		// A fast-mode engine loads these references so the script's imports of System, System.IO
 		// and System.Text resolve.
-		GlobalScope gS = VsaEngine.CreateEngineAndGetGlobalScope(true, new string[] {
+		GlobalScope globalScope = VsaEngine.CreateEngineAndGetGlobalScope(true, new string[] {
 			"mscorlib, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089", 
 			"System.Windows.Forms, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089", 
 			"System, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b77a5c561934e089", 
 			"System.IO, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a"});
-		ReplaceTextScript gS2 = new ReplaceTextScript(gS);
+		ReplaceTextScript script = new ReplaceTextScript(globalScope);
 		// Pushing the scope before Run is needed because main reads the top of the stack; popping
 		// afterwards keeps the push and pop balanced.
-		gS.engine.PushScriptObject(gS2);
-		gS2.Run();
-		gS.engine.PopScriptObject();
+		globalScope.engine.PushScriptObject(script);
+		script.Run();
+		globalScope.engine.PopScriptObject();
 	}
 }

@@ -74,58 +74,58 @@ public class ReplaceTextScript : GlobalScope
 			new JSLocalField("i", typeof(double).TypeHandle, 1)}, false, false, "function main(){\r\n\tconst args = Environment.GetCommandLineArgs();\r\n\r\n//各ファイル処理のためのループ\r\n\tfor(var i=0;i<args.length;i++){\r\n\t\tif(i == 0){continue;}\r\n\t\treplace_text(args[i]);\r\n\t}\r\n}", null, this.engine);
 		// Every pattern uses the "gm" flags, so ^ and $ match at each line boundary and each
 		// replace removes all matches rather than only the first.
-		ReplaceTextScript.Item2LinePattern = (RegExpObject)GlobalObject.RegExp.CreateInstance(new object[] {
+		ReplaceTextScript.Item2LinePattern = GlobalObject.RegExp.CreateInstance(new object[] {
 			"^Item 2.*$",
 			"gm"});
-		ReplaceTextScript.NameLinePattern = (RegExpObject)GlobalObject.RegExp.CreateInstance(new object[] {
+		ReplaceTextScript.NameLinePattern = GlobalObject.RegExp.CreateInstance(new object[] {
 			"^.*名前:.*$",
 			"gm"});
-		ReplaceTextScript.SeparatorLinePattern = (RegExpObject)GlobalObject.RegExp.CreateInstance(new object[] {
+		ReplaceTextScript.SeparatorLinePattern = GlobalObject.RegExp.CreateInstance(new object[] {
 			"------------------",
 			"gm"});
-		ReplaceTextScript.ItemDTrailingPattern = (RegExpObject)GlobalObject.RegExp.CreateInstance(new object[] {
+		ReplaceTextScript.ItemDTrailingPattern = GlobalObject.RegExp.CreateInstance(new object[] {
 			"Item d *$",
 			"gm"});
 		// Removes a whole line that contains no capital I, so lines without "Item" end up empty
 		// and are dropped from the output.
-		ReplaceTextScript.NonItemLinePattern = (RegExpObject)GlobalObject.RegExp.CreateInstance(new object[] {
+		ReplaceTextScript.NonItemLinePattern = GlobalObject.RegExp.CreateInstance(new object[] {
 			"^[^I]+$",
 			"gm"});
-		ReplaceTextScript.Item1Pattern = (RegExpObject)GlobalObject.RegExp.CreateInstance(new object[] {
+		ReplaceTextScript.Item1Pattern = GlobalObject.RegExp.CreateInstance(new object[] {
 			"Item 1 ",
 			"gm"});
 		// The Japanese text is a literal label and must stay byte-for-byte identical to the input
 		// files, or it will not match.
-		ReplaceTextScript.ElementIdLabelPattern = (RegExpObject)GlobalObject.RegExp.CreateInstance(new object[] {
+		ReplaceTextScript.ElementIdLabelPattern = GlobalObject.RegExp.CreateInstance(new object[] {
 			"要素ID:",
 			"gm"});
 		// Matches the empty position at line end, so replacing it with "" leaves the text
 		// unchanged.
-		ReplaceTextScript.LineEndPattern = (RegExpObject)GlobalObject.RegExp.CreateInstance(new object[] {
+		ReplaceTextScript.LineEndPattern = GlobalObject.RegExp.CreateInstance(new object[] {
 			"$",
 			"gm"});
-		ReplaceTextScript.ItemIdPattern = (RegExpObject)GlobalObject.RegExp.CreateInstance(new object[] {
+		ReplaceTextScript.ItemIdPattern = GlobalObject.RegExp.CreateInstance(new object[] {
 			"Item.*ID:",
 			"gm"});
 		// Deletes every lowercase "s" anywhere in what remains of the line, not only in labels.
-		ReplaceTextScript.LowerSPattern = (RegExpObject)GlobalObject.RegExp.CreateInstance(new object[] {
+		ReplaceTextScript.LowerSPattern = GlobalObject.RegExp.CreateInstance(new object[] {
 			"s",
 			"gm"});
-		ReplaceTextScript.TabPattern = (RegExpObject)GlobalObject.RegExp.CreateInstance(new object[] {
+		ReplaceTextScript.TabPattern = GlobalObject.RegExp.CreateInstance(new object[] {
 			"\t",
 			"gm"});
 		// Built but never placed in regs, so it has no effect on the replacements.
-		ReplaceTextScript.reg_nl = (RegExpObject)GlobalObject.RegExp.CreateInstance(new object[] {
+		ReplaceTextScript.reg_nl = GlobalObject.RegExp.CreateInstance(new object[] {
 			"$\n",
 			"gm"});
-		ReplaceTextScript.reg_nl2 = (RegExpObject)GlobalObject.RegExp.CreateInstance(new object[] {
+		ReplaceTextScript.reg_nl2 = GlobalObject.RegExp.CreateInstance(new object[] {
 			"\n",
 			"gm"});
 		// Order matters: each pattern runs on the output of the previous one. Whole-line deletions
 		// come first so their labels are gone before the shorter label patterns strip fragments.
 		// For example, "Item 1 x" survives the earlier patterns and becomes "x" after "Item 1 " is
 		// removed.
-		ReplaceTextScript.regs = (ArrayObject)Globals.ConstructArrayLiteral(new object[] {
+		ReplaceTextScript.regs = Globals.ConstructArrayLiteral(new object[] {
 			ReplaceTextScript.Item2LinePattern, 
 			ReplaceTextScript.NameLinePattern, 
 			ReplaceTextScript.SeparatorLinePattern, 
@@ -144,65 +144,63 @@ public class ReplaceTextScript : GlobalScope
 	}
 
 	[JSFunction(JSFunctionAttributeEnum.HasThisObject | JSFunctionAttributeEnum.HasEngine)]
-	public static void replace_text(object @this, VsaEngine g, object file_path)
+	public static void replace_text(object @this, VsaEngine engine, object file_path)
 	{
 		// ReadAllLines splits on line breaks, so every replace sees one line with no newline, and
 		// ^ and $ bound that line alone.
-		string[] array = File.ReadAllLines(Path.GetFullPath(Convert.ToString(file_path, true)));
-		object obj = GlobalObject.String.CreateInstance(new object[] {
+		string[] read_file = File.ReadAllLines(Path.GetFullPath(Convert.ToString(file_path, true)));
+		object result_text = GlobalObject.String.CreateInstance(new object[] {
 		});
-		for (double num = 0; new Relational(58).EvaluateRelational(num, ((ArrayWrapper)Convert.ToObject2(array, g)).length) < 0; num += 1)
+		for (double i = 0; new Relational(58).EvaluateRelational(i, ((ArrayWrapper)Convert.ToObject2(read_file, engine)).length) < 0; i += 1)
 		{
 			// replace_text_process runs twice for each kept line, once for this test and once for
 			// the append; it has no side effects, so both calls return the same text.
-			if (!new Equality(54).EvaluateEquality(replace_text_process(((IActivationObject)g.ScriptObjectStackTop()).GetDefaultThisObject(), g, array[checked((int)Convert.CheckIfDoubleIsInteger(num))]), ""))
+			if (!new Equality(54).EvaluateEquality(replace_text_process(((IActivationObject)engine.ScriptObjectStackTop()).GetDefaultThisObject(), engine, read_file[checked((int)Convert.CheckIfDoubleIsInteger(i))]), ""))
 			{
 				// The comma goes in only between entries, so the output never begins with a comma.
 				// An input with no surviving lines writes an empty file.
-				if (!new Equality(54).EvaluateEquality(obj, ""))
+				if (!new Equality(54).EvaluateEquality(result_text, ""))
 				{
-					obj = Plus.DoOp(Convert.ToString(obj, true), ",");
+					result_text = Plus.DoOp(Convert.ToString(result_text, true), ",");
 				}
-				object obj2 = obj;
-				obj = new Plus().EvaluatePlus(obj2, replace_text_process(((IActivationObject)g.ScriptObjectStackTop()).GetDefaultThisObject(), g, array[checked((int)Convert.CheckIfDoubleIsInteger(num))]));
+				result_text = new Plus().EvaluatePlus(result_text, replace_text_process(((IActivationObject)engine.ScriptObjectStackTop()).GetDefaultThisObject(), engine, read_file[checked((int)Convert.CheckIfDoubleIsInteger(i))]));
 			}
 		}
 		// Only the file name is kept, so the output goes to the current directory rather than
 		// beside the input. For example, "C:\d\r.txt" becomes "r_.txt", and an existing file of
 		// that name is overwritten.
-		string path = Path.GetFileNameWithoutExtension(Convert.ToString(file_path, true)) + "_" + Path.GetExtension(Convert.ToString(file_path, true));
-		File.WriteAllText(path, GlobalObject.String.Invoke(obj), System.Text.Encoding.UTF8);
+		string new_file_name = Path.GetFileNameWithoutExtension(Convert.ToString(file_path, true)) + "_" + Path.GetExtension(Convert.ToString(file_path, true));
+		File.WriteAllText(new_file_name, GlobalObject.String.Invoke(result_text), System.Text.Encoding.UTF8);
 	}
 
 	[JSFunction(JSFunctionAttributeEnum.HasThisObject | JSFunctionAttributeEnum.HasEngine)]
-	public static object replace_text_process(object @this, VsaEngine g, object target_text)
+	public static object replace_text_process(object @this, VsaEngine engine, object target_text)
 	{
-		object obj = target_text;
+		object replaced_text = target_text;
 		// The loop counter is a double because JScript numbers are doubles, and it indexes the
 		// JScript array directly.
-		for (double num = 0; new Relational(58).EvaluateRelational(num, ReplaceTextScript.regs.length) < 0; num += 1)
+		for (double i = 0; new Relational(58).EvaluateRelational(i, ReplaceTextScript.regs.length) < 0; i += 1)
 		{
 			LateBinding lateBinding = new LateBinding("replace");
-			lateBinding.obj = Convert.ToObject(obj, g);
-			obj = lateBinding.Call(new object[] {
-				ReplaceTextScript.regs[num],
-				""}, false, false, g);
+			lateBinding.obj = Convert.ToObject(replaced_text, engine);
+			replaced_text = lateBinding.Call(new object[] {
+				ReplaceTextScript.regs[i],
+				""}, false, false, engine);
 		}
-		object result = obj;
-		return result;
+		return replaced_text;
 	}
 
 	[JSFunction(JSFunctionAttributeEnum.HasThisObject | JSFunctionAttributeEnum.HasEngine)]
-	public static void main(object @this, VsaEngine g)
+	public static void main(object @this, VsaEngine engine)
 	{
 		string[] commandLineArgs = Environment.GetCommandLineArgs();
-		for (double num = 0; new Relational(58).EvaluateRelational(num, ((ArrayWrapper)Convert.ToObject2(commandLineArgs, g)).length) < 0; num += 1)
+		for (double i = 0; new Relational(58).EvaluateRelational(i, ((ArrayWrapper)Convert.ToObject2(commandLineArgs, engine)).length) < 0; i += 1)
 		{
 			// Argument 0 from GetCommandLineArgs is the program itself, so only the arguments
 			// after it are processed as input files.
-			if (num != 0)
+			if (i != 0)
 			{
-				ReplaceTextScript.replace_text(((IActivationObject)g.ScriptObjectStackTop()).GetDefaultThisObject(), g, commandLineArgs[checked((int)Convert.CheckIfDoubleIsInteger(num))]);
+				ReplaceTextScript.replace_text(((IActivationObject)engine.ScriptObjectStackTop()).GetDefaultThisObject(), engine, commandLineArgs[checked((int)Convert.CheckIfDoubleIsInteger(i))]);
 			}
 		}
 	}
