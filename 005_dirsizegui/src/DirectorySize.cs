@@ -45,11 +45,11 @@ namespace dirsize_gui{
         }
 
         internal SizeData GetSingleDirectorySize(bool CountHardLinkAtOnce, CancellationToken CancellationToken){
-            Task<SizeData> LaxyTask = GetSingleDirectorySizeASync(CountHardLinkAtOnce, CancellationToken);
+            Task<SizeData> SizeTask = GetSingleDirectorySizeASync(CountHardLinkAtOnce, CancellationToken);
             // Cancelling the token stops the walk too, and the wait throws OperationCanceledException
             // here.
-            LaxyTask.Wait(CancellationToken);
-            return LaxyTask.Result;
+            SizeTask.Wait(CancellationToken);
+            return SizeTask.Result;
         }
 
         internal async Task<SizeData> GetSingleDirectorySizeASync(bool CountHardLinkAtOnce){
@@ -76,20 +76,20 @@ namespace dirsize_gui{
                     var SubPaths = CurrentDirectory.GetFileSystemInfos("*", SearchOption.TopDirectoryOnly);
                     foreach(FileSystemInfo SubPath in SubPaths){
                         CancellationToken.ThrowIfCancellationRequested();
-                        DirectorySize SubPathDStruct = new DirectorySize(SubPath.FullName);
-                        SizeData SubPathDSize;
+                        DirectorySize SubPathDirectorySize = new DirectorySize(SubPath.FullName);
+                        SizeData SubPathSize;
                         try{
-                            SubPathDSize = await SubPathDStruct.GetSingleDirectorySizeASync(CountHardLinkAtOnce, CancellationToken);
+                            SubPathSize = await SubPathDirectorySize.GetSingleDirectorySizeASync(CountHardLinkAtOnce, CancellationToken);
                         }catch{
-                            SubPathDSize = new SizeData(0);
+                            SubPathSize = new SizeData(0);
                         }
                         // The child's counted files show on this instance too, so a view bound to
                         // the root follows the whole walk.
-                        TotalCompletedItems += SubPathDStruct.TotalCompletedItems;
+                        TotalCompletedItems += SubPathDirectorySize.TotalCompletedItems;
 
                         // A child denied access returns -1, which adds nothing to the parent's
                         // total.
-                        Bytes += Math.Max(SubPathDSize.Byte, 0);
+                        Bytes += Math.Max(SubPathSize.Byte, 0);
                     }
                     Size = new SizeData(Bytes);
                 }else{

@@ -7,10 +7,10 @@ namespace dirsize_gui {
     public class SizeData {
         private long RawBytes;
 
-        private const double KibiByte = (double)(1L << 10);
-        private const double MebiByte = (double)(1L << 20);
-        private const double GibiByte = (double)(1L << 30);
-        private const double TebiByte = (double)(1L << 40);
+        private const double KibiByte = 1L << 10;
+        private const double MebiByte = 1L << 20;
+        private const double GibiByte = 1L << 30;
+        private const double TebiByte = 1L << 40;
 
         public SizeData(long Bytes){
             RawBytes = Bytes;
