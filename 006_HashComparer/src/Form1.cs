@@ -25,14 +25,13 @@ namespace HashComparer
             var TextBoxSize = LogTextBox.Font.Size;
             // A generic monospace family is asked for, so the log font does not depend on which
             // fixed-width face Windows picks by default.
-            var mgp = new FontFamily(System.Drawing.Text.GenericFontFamilies.Monospace);
-            var TextBoxFont = new Font(mgp, TextBoxSize);
+            var MonospaceFontFamily = new FontFamily(System.Drawing.Text.GenericFontFamilies.Monospace);
+            var TextBoxFont = new Font(MonospaceFontFamily, TextBoxSize);
             LogTextBox.Font = TextBoxFont;
         }
 
         private void Form1_Shown(object sender, EventArgs e)
         {
-            var St = StreamMethodCheckBox.Checked;
         }
 
         private void button1_Click(object sender, EventArgs e)
@@ -59,7 +58,6 @@ namespace HashComparer
 
         private void DoCheckAsync()
         {
-            List<string> list = new List<string>();
             Task.Run(() =>
             {
                 /// 判定中のハッシュ関数候補一覧
@@ -74,14 +72,14 @@ namespace HashComparer
                     ResultSet.Add(a, "");
                 }
                 /// 並列処理。
-                var ret = Parallel.For(0, CandidateHashAlgorythm.Length, (i, LoopState) =>
+                Parallel.For(0, CandidateHashAlgorythm.Length, (i, LoopState) =>
                 {
                     /// ハッシュ値計算タスク
-                    var ht = new Task<string>(() => HashComparerInstance.GetHash(CandidateHashAlgorythm[i]));
+                    var HashTask = new Task<string>(() => HashComparerInstance.GetHash(CandidateHashAlgorythm[i]));
                     /// ハッシュ値計算開始
-                    ht.Start();
+                    HashTask.Start();
                     /// ハッシュ計算完了待ち(中止対応付き)
-                    while (ht.Status != TaskStatus.RanToCompletion && !CancellationTokenSource.Token.IsCancellationRequested)
+                    while (HashTask.Status != TaskStatus.RanToCompletion && !CancellationTokenSource.Token.IsCancellationRequested)
                     {
                         /// 中止チェック
                         if (CancellationTokenSource.IsCancellationRequested) { LoopState.Stop(); }
@@ -89,12 +87,13 @@ namespace HashComparer
                         Task.Delay(1000).Wait();
                     }
                     /// ハッシュ値計算結果
-                    if (ht.Status == TaskStatus.RanToCompletion)
+                    if (HashTask.Status == TaskStatus.RanToCompletion)
                     {
-                        // Each result goes through the same Normalization as the typed hash at
-                        // 330, so the equality test at 107 compares like with like.
-                        ResultSet[CandidateHashAlgorythm[i]] = HashComparer.Normalization(ht.Result);
-                        Debug.WriteLine($"{CandidateHashAlgorythm[i]},{ht.Result}");
+                        // Each result goes through the same Normalization as the typed hash in
+                        // MakeHashComparerInstance, so the ContainsValue test below compares like
+                        // with like.
+                        ResultSet[CandidateHashAlgorythm[i]] = HashComparer.Normalization(HashTask.Result);
+                        Debug.WriteLine($"{CandidateHashAlgorythm[i]},{HashTask.Result}");
                     }
                     else
                     {
@@ -176,20 +175,20 @@ namespace HashComparer
                                 break;
                         }
                         Logging($"{kvapair[0].Key}に該当しました。");
-                        // ExitCalcclate touches controls and replaces the token source, so it must
+                        // ExitCalculate touches controls and replaces the token source, so it must
                         // run on the UI thread.
-                        this.Invoke(new MethodInvoker(() => { ExitCalcclate(); }));
+                        this.Invoke(new MethodInvoker(() => { ExitCalculate(); }));
                     }
                     else
                     {
                         NoHitRadioButton.Checked = true;
-                        ExitCalcclate();
+                        ExitCalculate();
                     }
                 }
                 else
                 {
                     /// ログにかかれた内容踏まえて、処理終了状態にする
-                    this.Invoke(new MethodInvoker(() => { NoHitRadioButton.Checked = true; ExitCalcclate(); }));
+                    this.Invoke(new MethodInvoker(() => { NoHitRadioButton.Checked = true; ExitCalculate(); }));
                 }
             }
             );
@@ -216,13 +215,13 @@ namespace HashComparer
 
         private void FilePathTextBox_DragDrop(object sender, DragEventArgs e)
         {
-            var s = (string[])e.Data.GetData(DataFormats.FileDrop);
-            var a = ChooseFirstFile(s);
+            var DroppedPaths = (string[])e.Data.GetData(DataFormats.FileDrop);
+            var FilePath = ChooseFirstFile(DroppedPaths);
             // ChooseFirstFile returns "" when no dropped entry is an existing file, and the path
             // box is then left as it was.
-            if (a != "")
+            if (FilePath != "")
             {
-                FilePathTextBox.Text = a;
+                FilePathTextBox.Text = FilePath;
                 FilePathTextBoxStatusCheck();
             }
             if (TryCheck())
@@ -244,26 +243,26 @@ namespace HashComparer
 
         private void HashValueTextBox_DragDrop(object sender, DragEventArgs e)
         {
-            var s = (string[])e.Data.GetData(DataFormats.FileDrop);
-            var a = ChooseFirstFile(s);
-            if (a != "")
+            var DroppedPaths = (string[])e.Data.GetData(DataFormats.FileDrop);
+            var FilePath = ChooseFirstFile(DroppedPaths);
+            if (FilePath != "")
             {
                 var sb = new StringBuilder();
-                var targetFileInfo = new FileInfo(a);
+                var targetFileInfo = new FileInfo(FilePath);
                 // Files under 1024 bytes are read in one go, and larger ones byte by byte. In both
                 // paths any byte of value 0 to 8 aborts the drop and leaves the text box
                 // unchanged.
                 if (targetFileInfo.Length < 1024)
                 {
-                    var b = File.ReadAllBytes(a);
-                    foreach (var abyte in b)
+                    var Bytes = File.ReadAllBytes(FilePath);
+                    foreach (var abyte in Bytes)
                     {
                         if (abyte <= 8)
                         {
                             return;
                         }
                     }
-                    HashValueTextBox.Text = new string(Encoding.ASCII.GetChars(b));
+                    HashValueTextBox.Text = new string(Encoding.ASCII.GetChars(Bytes));
                 }
                 else
                 {
@@ -302,13 +301,12 @@ namespace HashComparer
     {
         public void ReportLogText(string Text)
         {
-            var logTextBox = LogTextBox;
             // Each line gets a local timestamp such as "2000/01/31/13:05:09:" before the text.
             // This method does not marshal to the UI thread, so it must be called from it.
-            logTextBox.Text += DateTime.Now.ToString("yyyy/MM/dd/HH:mm:ss") + ":" + Text + "\r\n";
+            LogTextBox.Text += DateTime.Now.ToString("yyyy/MM/dd/HH:mm:ss") + ":" + Text + "\r\n";
         }
 
-        private void ExitCalcclate()
+        private void ExitCalculate()
         {
             // A fresh source is created because a cancelled source stays cancelled. Reusing it
             // would make the next run stop immediately.
@@ -326,8 +324,8 @@ namespace HashComparer
         {
             if (TryCheck())
             {
-                // The new source must exist before MakeHashComparerInstance, because line 348
-                // copies its Token into the comparer.
+                // The new source must exist before MakeHashComparerInstance, because it copies
+                // its Token into the comparer.
                 CancellationTokenSource = new CancellationTokenSource();
                 MakeHashComparerInstance();
                 CalcHashModeButton.Enabled = false;
@@ -367,8 +365,8 @@ namespace HashComparer
 
         private void MakeHashComparerInstance()
         {
-            var s = HashComparer.Normalization(HashValueTextBox.Text);
-            var t = FilePathTextBox.Text;
+            var Hash = HashComparer.Normalization(HashValueTextBox.Text);
+            var FilePath = FilePathTextBox.Text;
             var option = HashingOption.AutoSelect;
             HashComparerInstance = null;
             if (StreamMethodCheckBox.Checked)
@@ -383,8 +381,8 @@ namespace HashComparer
             {
                 option |= HashingOption.Managed;
             }
-            HashComparerInstance = new HashComparer(s, t, option);
-            Logging($"HashComparerインスタンス作成\r\nハッシュ:{s}\r\n対象ファイル:{t}");
+            HashComparerInstance = new HashComparer(Hash, FilePath, option);
+            Logging($"HashComparerインスタンス作成\r\nハッシュ:{Hash}\r\n対象ファイル:{FilePath}");
             // The token is assigned after construction, so the comparer sees the token of the run
             // being started.
             HashComparerInstance.CT = CancellationTokenSource.Token;
@@ -504,19 +502,19 @@ namespace HashComparer
         internal bool HashValueTextBoxStatusCheck()
         {
             bool ret = true;
-            var base64hash = HashValueTextBox.Text;
+            var HashText = HashValueTextBox.Text;
             #region 各種エラー判定
-            if (!HashComparer.IsNormalized(base64hash))
+            if (!HashComparer.IsNormalized(HashText))
             {
                 ret = false;
             }
-            // Together with 470, the normalized hash must be 32 to 128 characters inclusive,
-            // matching the shortest and longest lengths at 416.
-            if (HashComparer.Normalization(base64hash).Length > 128)
+            // Together with the next check, the normalized hash must be 32 to 128 characters
+            // inclusive, matching the shortest and longest lengths in HashValueCandidateTest.
+            if (HashComparer.Normalization(HashText).Length > 128)
             {
                 ret = false;
             }
-            if (HashComparer.Normalization(base64hash).Length < 32)
+            if (HashComparer.Normalization(HashText).Length < 32)
             {
                 ret = false;
             }

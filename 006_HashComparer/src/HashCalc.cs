@@ -166,8 +166,7 @@ namespace HashComparer
 
                         if (FileOutputCheckBox.Checked)
                         {
-                            var Target = file;
-                            SaveHashFile(Hash, Target, algorythm);
+                            SaveHashFile(Hash, file, algorythm);
                         }
                     }));
                 });

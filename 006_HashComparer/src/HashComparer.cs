@@ -71,7 +71,7 @@ namespace HashComparer
         /// Two hex digits make one byte. For example, 64 hex digits give 32 bytes; an odd count is
         /// rounded down.
         /// </summary>
-        public int HashBitLenghByytets => this.HashHEXText.Length / 2;
+        public int HashBitLenghByBytes => this.HashHEXText.Length / 2;
         public readonly string HashHEXText;
         /// <summary>
         /// 処理パフォーマンスのオプション。AutoSelect または CNG または Managed
@@ -100,12 +100,12 @@ namespace HashComparer
         /// </summary>
         public static string Normalization(string Text)
         {
-            string normalored = Text.ToUpper();
-            while (NotHexChar.IsMatch(normalored))
+            string normalized = Text.ToUpper();
+            while (NotHexChar.IsMatch(normalized))
             {
-                normalored = NotHexChar.Replace(normalored, "").ToUpper();
+                normalized = NotHexChar.Replace(normalized, "").ToUpper();
             }
-            return normalored;
+            return normalized;
         }
         /// <summary>
         /// True when the text has nothing but hexadecimal digits, in either case. An empty string
