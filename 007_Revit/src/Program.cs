@@ -18,7 +18,7 @@ namespace Revit強制終了
             {
                 List<Process> targetProcessList = new List<Process>();
                 var processList = Process.GetProcesses();
-                foreach (var i in processList)
+                foreach (var process in processList)
                 {
                     string path;
 
@@ -28,7 +28,7 @@ namespace Revit強制終了
                         // such as system or elevated ones, and InvalidOperationException for one
                         // that exited after the list was taken; those get an empty path and are
                         // never matched.
-                        path = i.MainModule.FileName;
+                        path = process.MainModule.FileName;
 
                     }
                     catch (Exception e) when (e is Win32Exception || e is InvalidOperationException)
@@ -51,7 +51,7 @@ namespace Revit強制終了
                             // 大文字／小文字の違いを吸収する
                             if (str.ToLower().Equals(System.IO.Path.GetFileName(path).ToLower()))
                             {
-                                targetProcessList.Add(i);
+                                targetProcessList.Add(process);
                             }
                             else
                             {
@@ -62,14 +62,14 @@ namespace Revit強制終了
                     }
                 }
 
-                foreach (var j in targetProcessList)
+                foreach (var targetProcess in targetProcessList)
                 {
                     try
                     {
                         // プロセスを終了
-                        j.Kill();
-                        j.Close();
-                        j.Dispose();
+                        targetProcess.Kill();
+                        targetProcess.Close();
+                        targetProcess.Dispose();
                     }
                     catch (Exception e)
                     {
