@@ -35,7 +35,7 @@ namespace 環境変数表示_操作 {
         static internal string[] GetEnvironmentVariableNames(string TargetString) {
             List<string> returnStrings = new List<string>();
             // The keys of the returned dictionary are the variable names, each cast to string.
-            foreach (var v in (ICollection)EnvironmentVariableManage.GetVariablesDictionary(TargetString).Keys) {
+            foreach (var v in EnvironmentVariableManage.GetVariablesDictionary(TargetString).Keys) {
                 returnStrings.Add((string)v);
             }
             return returnStrings.ToArray();
